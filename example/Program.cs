@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using Newtonsoft.Json;
 using obletec.Pdf.Model.DevOps;
 using obletec.Pdf.Model.Enums.General;
@@ -9,8 +10,8 @@ using obletec.Pdf.Model.Zugferd;
 namespace obletec.Pdf.Model.Example
 {
     /// <summary>
-    /// Does the caller's part: validates document settings, reads the maintenance identifiers and
-    /// writes a validation response as JSON.
+    /// Does the caller's part: validates document settings, reads the maintenance identifiers,
+    /// writes a validation response as JSON and validates the ZUGFeRD invoice named by the argument.
     /// </summary>
     public static class Program
     {
@@ -47,6 +48,13 @@ namespace obletec.Pdf.Model.Example
                 },
             };
             Console.WriteLine(JsonConvert.SerializeObject(response, Formatting.Indented));
+
+            if (args.Length > 0)
+            {
+                var directory = Path.Combine(Path.GetTempPath(), "obletec.Pdf.Model.Example");
+                var invoice = ZugferdValidation.ExtractAndValidate(directory, File.ReadAllBytes(args[0]));
+                Console.WriteLine(JsonConvert.SerializeObject(invoice, Formatting.Indented));
+            }
         }
 
         private static void Print(string title, DocumentSettingsValidator validator, IDocumentSettings settings)
