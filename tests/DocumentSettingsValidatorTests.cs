@@ -52,16 +52,17 @@ namespace obletec.Pdf.Model.Tests
         [Fact]
         public void AttachmentsAreRefusedForPdfA1AndPdfA2AndAcceptedForPdfA3()
         {
+            string[] WithAttachment(ConformanceLevel level) =>
+                Errors(new DocumentSettings { ConformanceLevel = level, Attachments = new[] { new Attachment() } });
+
             foreach (var level in new[] { ConformanceLevel.Pdf_A1A, ConformanceLevel.Pdf_A1B })
-                Assert.Equal(new[] { "PDF/A1 compliant documents do not allow attachments." },
-                    Errors(new DocumentSettings { ConformanceLevel = level, Attachments = new[] { new Attachment() } }));
+                Assert.Equal(new[] { "PDF/A1 compliant documents do not allow attachments." }, WithAttachment(level));
 
             foreach (var level in new[] { ConformanceLevel.Pdf_A2A, ConformanceLevel.Pdf_A2B, ConformanceLevel.Pdf_A2U })
-                Assert.Equal(new[] { "PDF/A2 compliant documents do not allow attachments." },
-                    Errors(new DocumentSettings { ConformanceLevel = level, Attachments = new[] { new Attachment() } }));
+                Assert.Equal(new[] { "PDF/A2 compliant documents do not allow attachments." }, WithAttachment(level));
 
             foreach (var level in new[] { ConformanceLevel.Pdf_A3A, ConformanceLevel.Pdf_A3B, ConformanceLevel.Pdf_A3U })
-                Assert.Empty(Errors(new DocumentSettings { ConformanceLevel = level, Attachments = new[] { new Attachment() } }));
+                Assert.Empty(WithAttachment(level));
         }
 
         [Fact]
