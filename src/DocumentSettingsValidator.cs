@@ -17,13 +17,12 @@ namespace obletec.Pdf.Model
 
             When(ds => ds.Attachments != null, () => AttachmentsValidator());
 
-            // Only Open requires a user password here; a Both mode matches neither condition, so
-            // no password rule runs for it.
-            When(ds => ds.SecurityOptions != null && ds.SecurityOptions.Mode == ProtectionMode.Open, () => UserPasswordValidator());
+            // Open and Both require a user password.
+            When(ds => ds.SecurityOptions != null && (ds.SecurityOptions.Mode == ProtectionMode.Open || ds.SecurityOptions.Mode == ProtectionMode.Both), () => UserPasswordValidator());
 
-            // Only Advanced requires an owner password; the user password is not checked in this
-            // mode.
-            When(ds => ds.SecurityOptions != null && ds.SecurityOptions.Mode == ProtectionMode.Advanced, () => OwnerPasswordValidator());
+            // Advanced and Both require an owner password; the user password is not checked in the
+            // Advanced mode.
+            When(ds => ds.SecurityOptions != null && (ds.SecurityOptions.Mode == ProtectionMode.Advanced || ds.SecurityOptions.Mode == ProtectionMode.Both), () => OwnerPasswordValidator());
 
         }
 

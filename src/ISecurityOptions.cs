@@ -4,7 +4,7 @@ namespace obletec.Pdf.Model
 {
     /// <summary>
     /// Mode decides which password the validator requires: UserPassword for Open, OwnerPassword for
-    /// Advanced.
+    /// Advanced, both for Both.
     /// </summary>
     public interface ISecurityOptions
     {

@@ -84,5 +84,15 @@ namespace obletec.Pdf.Model.Tests
             }));
             Assert.Empty(Errors(new DocumentSettings { SecurityOptions = Advanced() }));
         }
+
+        [Fact]
+        public void BothNeedsAUserAndAnOwnerPassword()
+        {
+            Assert.Equal(2, Errors(new DocumentSettings { SecurityOptions = new SecurityOptions { Mode = ProtectionMode.Both } }).Length);
+            Assert.Empty(Errors(new DocumentSettings
+            {
+                SecurityOptions = new SecurityOptions { Mode = ProtectionMode.Both, UserPassword = "user", OwnerPassword = "owner" },
+            }));
+        }
     }
 }
