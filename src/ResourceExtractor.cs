@@ -94,7 +94,7 @@ namespace obletec.Pdf.Model
                 if (!fileName.StartsWith(ZugferdSchemaFileName, StringComparison.OrdinalIgnoreCase))
                     fileName = $"{ZugferdSchemaFileName}_codedb.xml"; //fallback
 
-                var filePath = Path.Combine(resourcePath!, $"{fileName}");
+                var filePath = Path.Combine(resourcePath!, fileName);
                 // Backslashes become forward slashes, so a Windows path still forms a usable URI
                 // inside document().
                 filePath = filePath.Replace("\\", "/"); // Ensure consistent path separators

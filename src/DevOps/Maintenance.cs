@@ -8,7 +8,7 @@ namespace obletec.Pdf.Model.DevOps
     public class Maintenance : obletec.DevOps.IClient
     {
         public string CommitId => "c16840bdbdf2d08cce75d70a7ccbf25ab1a4446c";
-        public Guid ProjectId => new Guid("00000000-0000-0000-0000-000000000000");
+        public Guid ProjectId => Guid.Empty;
         public Uri DevOpsHostUrl => new Uri("https://devops.example/");
     }
 }
