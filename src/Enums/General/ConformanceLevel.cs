@@ -2,6 +2,7 @@ namespace obletec.Pdf.Model.Enums.General
 {
     /// <summary>
     /// represents the conformance level of the document
+    /// Only None allows encryption; the PDF/A-1 and PDF/A-2 levels also reject attachments.
     /// </summary>
     public enum ConformanceLevel
     {
@@ -9,9 +10,6 @@ namespace obletec.Pdf.Model.Enums.General
         /// represents no conformance level, means i can use attachments, encryption and other exclusive features
         /// </summary>
         None,
-        /// <summary>
-        /// Only None allows encryption; the PDF/A-1 and PDF/A-2 levels also reject attachments.
-        /// </summary>
         Pdf_A1B,
         Pdf_X1A2001,
         Pdf_A2B,

@@ -3,6 +3,7 @@ namespace obletec.Pdf.Model.Enums.Zugferd
     /// <summary>
     /// represents the Zugferd extensions in Germany
     /// Source: https://www.ferd-net.de/standards/zugferd-2.1.1/index.html
+    /// Chooses which ZUGFeRD version the invoice data is processed as.
     /// </summary>
     public enum Version
     {
@@ -10,9 +11,6 @@ namespace obletec.Pdf.Model.Enums.Zugferd
         /// Factur-X
         /// </summary>
         V1,
-        /// <summary>
-        /// Chooses which ZUGFeRD version the invoice data is processed as.
-        /// </summary>
         V2,
         V2_1,
         V2_5
